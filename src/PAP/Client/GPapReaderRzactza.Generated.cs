@@ -1,6 +1,6 @@
 namespace Telvovio.Pap.Client
 {
-	using GDataReader;
+	using static General.ApplicationClient.GDataReader;
 	using General;
 	using Interface;
 	using System.CodeDom.Compiler;

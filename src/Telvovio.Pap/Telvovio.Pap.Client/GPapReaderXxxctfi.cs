@@ -6,9 +6,8 @@ using System.Data;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
-using Telvovio.General.ApplicationInterface.GDataReader;
 using Telvovio.Pap.Interface;
 
 namespace Telvovio.Pap.Client

@@ -7,7 +7,7 @@ using System.Data;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Pap.Interface;
 
@@ -20,7 +20,7 @@ namespace Telvovio.Pap.Client
 	[FieldAttribute("k_xml")]
 	[FilterAttribute("typ_poza")]
 	[FilterAttribute("k_xml")]
-	public class GPapReaderMzactpo : GDataReader, GeneratedBy.GALClientGenerator482
+	public class GPapReaderMzactpo : GDataReader, Telvovio.General.GeneratedBy.GALClientGenerator482
 	{
 		private IGPapMzactpo m_Reader;
 		protected virtual IGPapMzactpo Reader

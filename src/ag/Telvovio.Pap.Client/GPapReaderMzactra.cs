@@ -7,7 +7,7 @@ using System.Data;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Pap.Interface;
 
@@ -21,7 +21,7 @@ namespace Telvovio.Pap.Client
 	[FilterAttribute("typ_ram_sml")]
 	[FilterAttribute("k_xml")]
 	[GeneratedCode("GALClientGenerator482", "488.6.0.0")]
-	public class GPapReaderMzactra : GDataReader, GeneratedBy.GALClientGenerator482
+	public class GPapReaderMzactra : GDataReader, Telvovio.General.GeneratedBy.GALClientGenerator482
 	{
 		private IGPapMzactra m_Reader;
 		protected virtual IGPapMzactra Reader

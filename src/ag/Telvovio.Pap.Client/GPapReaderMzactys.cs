@@ -7,7 +7,7 @@ using System.Data;
 
 using Telvovio.General;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Pap.Interface;
 
@@ -21,7 +21,7 @@ namespace Telvovio.Pap.Client
 	[FilterAttribute("typ_sml")]
 	[FilterAttribute("k_xml")]
 	[GeneratedCode("GALClientGenerator482", "488.6.0.0")]
-	public class GPapReaderMzactys : GDataReader, GeneratedBy.GALClientGenerator482
+	public class GPapReaderMzactys : GDataReader, Telvovio.General.GeneratedBy.GALClientGenerator482
 	{
 		private IGPapMzactys m_Reader;
 		protected virtual IGPapMzactys Reader

@@ -4,7 +4,8 @@ using System.CodeDom.Compiler;
 using Telvovio.General;
 using Telvovio.General.GeneratedBy;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.Pap.Interface;
 
 namespace Telvovio.Pap.Client

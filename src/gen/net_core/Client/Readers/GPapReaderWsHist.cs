@@ -1,10 +1,9 @@
 using System.Data;
 using Telvovio;
 using Telvovio.General;
-using Telvovio.General.Controls;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.General.ApplicationClient;
-using Telvovio.General.ApplicationClient.GDataReader;
+using static Telvovio.General.ApplicationClient.GDataReader;
 using Telvovio.Pap;
 using Telvovio.Pap.Interface;
 using System;
@@ -19,7 +18,7 @@ namespace Telvovio.Pap.Client
 	[FieldAttribute("ixs_zmp")]
 	[FilterAttribute("service")]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("GALClientGenerator482", "488.6.0.0")]
-	public class GPapReaderWsHist : GDataReader, GeneratedBy.GALClientGenerator482
+	public class GPapReaderWsHist : GDataReader, Telvovio.General.GeneratedBy.GALClientGenerator482
 	{
 		private IGPapWsHist m_Reader;
 		protected virtual IGPapWsHist Reader { get { if (m_Reader == null) { m_Reader = (IGPapWsHist)UserProcess.CreateObject(typeof(IGPapWsHist)); } return m_Reader; } set { m_Reader = value; } }
