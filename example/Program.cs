@@ -34,6 +34,18 @@ class Program
         legislativa.SetValidDataFromKeys(new[] { "2" });
         Console.WriteLine("GPapReaderRzasleg key 2: DataValid={0}, Nazev={1}, Zkratka={2}, DatOd={3:d}, DatDo={4:d}",
             legislativa.DataValid, legislativa.Nazev, legislativa.Zkratka, legislativa.DatOd.Value, legislativa.DatDo.Value);
+
+        // The window code opens the list window of the EVZ agenda's preparation.
+        GPapGlobalsBase globals = GPapGlobals.Instance(up);
+        globals.Agenda = "evz";
+        globals.TypOkna = 12014;
+        globals.RezimProvozu = 30;
+        up.Configuration.DatabaseParameters["xxx_rad_prvprd"] = "1";
+        GPapCommon client = new GPapCommon(up);
+        GPapSeznamAccessDto menu = client.NastavMenuXxx();
+        Console.WriteLine("Window 12014: title \"{0}\", detail \"{1}\", filing \"{2}\", takeover {3}, table {4}",
+            menu.SeznamTitle, menu.labelDetail, menu.labelPodani, menu.prevzeti, globals.TabName);
+        Console.WriteLine("Mode 30: " + client.RezimProvozuLabel());
     }
 
     static void Print(string title, DataTable table)
