@@ -50,6 +50,8 @@ namespace Telvovio.Pap.Tests
             DataTable table = reader.ReadTable();
             Assert.Equal(2, table.Rows.Count);
             Assert.Equal(Value(rows[1], key), table.Rows[1][key]);
+            dynamic answer = reader.ReadData(reader.CreateRequest());
+            Assert.Equal(rows, ((IEnumerable<IGDto>)answer.Data).ToArray());
 
             reader.SetValidDataFromKeys(new[] { KeyText(rows[1], key) });
             Assert.True(reader.DataValid);
@@ -57,6 +59,10 @@ namespace Telvovio.Pap.Tests
             {
                 Assert.Equal(field.GetValue(rows[1]), field.GetValue(reader.GetDto()));
             }
+
+            IGDto verified = (IGDto)reader.Verify(rows[0]);
+            Assert.Same(reader.GetDto(), verified);
+            Assert.Equal(Value(rows[0], key), Value(verified, key));
 
             reader.SetValidDataFromKeys(new[] { KeyText(Row(source.Dto, 9), key) });
             Assert.False(reader.DataValid);

@@ -63,7 +63,6 @@ namespace Telvovio.General
         public GDecimal(decimal? value) : base(value) { }
         public decimal Value { get { return (decimal)RawValue; } }
         public static GDecimal Parse(object value, bool useZero = false) { return new GDecimal(ParseValue<decimal>(value, useZero)); }
-        public static implicit operator GDecimal(decimal value) { return new GDecimal(value); }
     }
 
     public class GBoolean : GValue
@@ -71,7 +70,6 @@ namespace Telvovio.General
         public GBoolean(bool? value) : base(value) { }
         public bool Value { get { return (bool)RawValue; } }
         public static GBoolean Parse(object value, bool useZero = false) { return new GBoolean(ParseValue<bool>(value, useZero)); }
-        public static implicit operator GBoolean(bool value) { return new GBoolean(value); }
     }
 
     public class GDate : GValue
@@ -87,7 +85,6 @@ namespace Telvovio.General
         public GDateTime(DateTime? value) : base(value) { }
         public DateTime Value { get { return (DateTime)RawValue; } }
         public static GDateTime Parse(object value, bool useZero = false) { return new GDateTime(ParseValue<DateTime>(value, useZero)); }
-        public static implicit operator GDateTime(DateTime value) { return new GDateTime(value); }
     }
 
     public class GString : GValue
