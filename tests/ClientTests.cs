@@ -162,6 +162,10 @@ namespace Telvovio.Pap.Tests
             Assert.False(menu.ulozit_vse || menu.zverejnit);
             Assert.False(menu.podani_Visible || menu.predvyhodnoceni_Visible);
             Assert.False(menu.podani || menu.predani);
+
+            Parameters["xxx_rad_vseprd"] = "1";
+            menu = m_client.NastavMenuSezDokXx(Document("ALL_PID", "NOVAK"));
+            Assert.False(menu.podani || menu.predani || menu.ukonceni || menu.preevid_esu);
         }
 
         [Fact]

@@ -195,17 +195,6 @@ namespace Telvovio.Pap.Client
       v.generovani_dok_Visible = false;
       // podani elektronicky bez prava v kalendari agend, vyradit z menu
       if (!Globals.PrizEle) { v.podaniel = false; }
-      if (l_par.mod == "ALL_PID") {                                                                                 // (all_pid) vypne uzivatelske vyvolavani procedur na pid z <PID-ČÊĨŕŒ á áóŕőŕ╜ «Â ű&ë-ŠŚ> menu
-        v.podaniel = false;
-        v.podani = false;
-        v.predani = false;
-        v.predani_pis = false;
-        v.predani_vlapis = false;
-        v.preevid_esu = false;
-        v.zamen_esu = false;
-        v.ukonceni = false;
-        v.ukonceni_zrus = false;
-      }
 
       if (NactiParam("xxx_rad_prvprd") == "1") { v.prevzeti = true; }
 
@@ -246,6 +235,17 @@ namespace Telvovio.Pap.Client
         if (!Globals.PrizEle) { v.podaniel = false; }
       }
       if (l_par.proStavy == (GInt16)1 && this.Globals.Agenda == (GString)"vfp") { v.zamen_esu = true; }
+      if (l_par.mod == "ALL_PID") {                                                                                 // (all_pid) vypne uzivatelske vyvolavani procedur na pid z <PID-ČÊĨŕŒ á áóŕőŕ╜ «Â ű&ë-ŠŚ> menu
+        v.podaniel = false;
+        v.podani = false;
+        v.predani = false;
+        v.predani_pis = false;
+        v.predani_vlapis = false;
+        v.preevid_esu = false;
+        v.zamen_esu = false;
+        v.ukonceni = false;
+        v.ukonceni_zrus = false;
+      }
       v.podani_hrom = false;
       v.eviele_hrom = false;
       v.konverse_dok = false;
