@@ -45,10 +45,10 @@ namespace Telvovio.Pap.Client
       GPapSeznamAccessDto l_access = new GPapSeznamAccessDto();
 
       string ldlNadpisTlacitkaPodani = "";
-      if (this.Globals.Agenda == (GString)"evz") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600002) /* 26600002#PÍŻç ̧é̈â á¢őí º! */; }
-      else if (this.Globals.Agenda == (GString)"vfp") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600002) /* 26600002#PÍŻç ̧é̈â á¢őí º! */; }
-      else if (this.Globals.Agenda == (GString)"epo") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600002) /* 26600002#PÍŻç ̧é̈â á¢őí º! */; }
-      else if (this.Globals.Agenda == (GString)"rza") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600069) /* 26600069#Pįæźçáâ á¢őí º! */; }
+      if (this.Globals.Agenda == "evz") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600002) /* 26600002#PÍŻç ̧é̈â á¢őí º! */; }
+      else if (this.Globals.Agenda == "vfp") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600002) /* 26600002#PÍŻç ̧é̈â á¢őí º! */; }
+      else if (this.Globals.Agenda == "epo") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600002) /* 26600002#PÍŻç ̧é̈â á¢őí º! */; }
+      else if (this.Globals.Agenda == "rza") { ldlNadpisTlacitkaPodani = GResources.GetResourceText(26600069) /* 26600069#Pįæźçáâ á¢őí º! */; }
       l_access.labelDetail = GResources.GetResourceText(26600003) /* 26600003#Detail */;
       l_access.labelPodani = ldlNadpisTlacitkaPodani;
       l_access.podani = true;
@@ -56,7 +56,7 @@ namespace Telvovio.Pap.Client
       l_access.predani = true;
       string[] ls = {"xxx_rad_prvprd", "xxx_rad_priprd", "xxx_rad_smlgen", "xxx_rad_pispod", "xxx_rad_sezhfre" };
       Dictionary<string, string> ld = NactiParams(ls);
-      if (this.Globals.Agenda == (GString)"vfp") { l_access.vs_s = true; }
+      if (this.Globals.Agenda == "vfp") { l_access.vs_s = true; }
       if (ld["xxx_rad_prvprd"] == "1") { l_access.prevzeti = true; }
       if (ld["xxx_rad_priprd"] == "1") { l_access.prideleni = true; }
       if (ld["xxx_rad_smlgen"] == "1") { l_access.generuj_sml = true; }
@@ -205,10 +205,10 @@ namespace Telvovio.Pap.Client
         v.predani_vlapis = NactiParam("xxx_rad_pisprd")== "1";
         if (NactiParam("xxx_rad_priprd") == "1") { v.prideleni = true; }
 
-        if (l_par.proStavy == (GInt16)1)
+        if (l_par.proStavy == 1)
         {
             v.preevid_esu = true; // esu raketa v menu
-            if (this.Globals.Agenda == (GString)"vfp") { v.zamen_esu = true; }
+            if (this.Globals.Agenda == "vfp") { v.zamen_esu = true; }
         }
         if (NactiParam("xxx_rad_pissto") == "1") { v.stornopis = true; }
         v.podani = true;
@@ -234,7 +234,7 @@ namespace Telvovio.Pap.Client
         if (NactiParam("xxx_rad_pispod") == "0") { v.podani = false; v.podaniel = false; }
         if (!Globals.PrizEle) { v.podaniel = false; }
       }
-      if (l_par.proStavy == (GInt16)1 && this.Globals.Agenda == (GString)"vfp") { v.zamen_esu = true; }
+      if (l_par.proStavy == 1 && this.Globals.Agenda == "vfp") { v.zamen_esu = true; }
       if (l_par.mod == "ALL_PID") {                                                                                 // (all_pid) vypne uzivatelske vyvolavani procedur na pid z <PID-ČÊĨŕŒ á áóŕőŕ╜ «Â ű&ë-ŠŚ> menu
         v.podaniel = false;
         v.podani = false;
@@ -252,7 +252,7 @@ namespace Telvovio.Pap.Client
       v.podani_hrom_Visible = false;
       v.eviele_hrom_Visible = false;
       v.konverse_dok_Visible = false;
-      if (this.Globals.Agenda == (GString)"vfp")
+      if (this.Globals.Agenda == "vfp")
       {
         v.dod = true;                                                                           
         v.generovani_dok = true;
@@ -292,8 +292,8 @@ namespace Telvovio.Pap.Client
           if (!Globals.PrizEle) l_veta.podaniel = false;
 
           if (
-               (Globals.Agenda == (GString)"evz" && souZkr != null && !souZkr.IsNullOrEmpty)
-            ||  Globals.Agenda != (GString)"evz") 
+               (Globals.Agenda == "evz" && souZkr != null && !souZkr.IsNullOrEmpty)
+            ||  Globals.Agenda != "evz") 
           {
             l_veta.financovan_Visible = true;
             l_veta.financovan = true;
@@ -319,7 +319,7 @@ namespace Telvovio.Pap.Client
           l_veta.el_otevri = true;
           l_veta.ulozit_vse = true;
           l_veta.zverejnit = true;
-          if (this.Globals.Agenda == (GString)"evz") 
+          if (this.Globals.Agenda == "evz") 
           { 
             l_veta.pripominka = true;
             l_veta.schvalproc = true;
@@ -361,7 +361,7 @@ namespace Telvovio.Pap.Client
 
     private void pridel_prava(bool jeMuj, GPapSeznamDokVZAccessDto l_veta)
     {
-      if (this.Globals.Agenda == (GString)"vfp") { l_veta.predvyhodnoceni = true; }
+      if (this.Globals.Agenda == "vfp") { l_veta.predvyhodnoceni = true; }
 
       if (jeMuj)
       {

@@ -222,7 +222,7 @@ namespace Telvovio.Pap.Client
             return true;
          }
          var aDtos = ReadDbDataFiltered(new GFilter<FilterMzacros>(FilterMzacros.FilterRoleEz, role_ez));
-         return base.SetValidData((IGDto)aDtos.FirstOrDefault());
+         return base.SetValidData(aDtos.FirstOrDefault());
       }
       // CUSTOM_CODE_END
 

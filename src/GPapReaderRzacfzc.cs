@@ -206,7 +206,7 @@ namespace Telvovio.Pap.Client
          return true;
       }
       var aDtos = ReadDbDataFiltered(new GFilter<FilterRzacfzc>(FilterRzacfzc.FilterDefFzc, def_fzc));
-      return base.SetValidData((IGDto)aDtos.FirstOrDefault());
+      return base.SetValidData(aDtos.FirstOrDefault());
     }
 
       /// <summary>

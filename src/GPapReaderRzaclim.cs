@@ -248,7 +248,7 @@ namespace Telvovio.Pap.Client
          return true;
       }
       var aDtos = ReadDbDataFiltered(new GFilter<FilterRzaclim>(FilterRzaclim.FilterLimZak, lim_zak));
-      return base.SetValidData((IGDto)aDtos.FirstOrDefault());
+      return base.SetValidData(aDtos.FirstOrDefault());
     }
 
       /// <summary>

@@ -55,7 +55,7 @@ namespace Telvovio.Pap.Client
         [GDataReader.Field]
         public GString KtgSmlTxt
         {
-            get { return GString.Parse(Data.ktg_sml_txt, (ushort)50, true); }
+            get { return GString.Parse(Data.ktg_sml_txt, 50, true); }
         }
         // CProveďestrukturovaný reset dat
         protected override void InternalClear()
@@ -150,7 +150,7 @@ namespace Telvovio.Pap.Client
                 Clear();
                 return false;
             }
-            if (DataValid && ((object)ktg_sml).Equals(Data.ktg_sml))
+            if (DataValid && ktg_sml.Equals(Data.ktg_sml))
                 return true;
             var dbData = ReadDbDataFiltered(new GFilter<GPapInterface.FilterSmlckts>(GPapInterface.FilterSmlckts.KtgSml, ktg_sml));
             return SetValidData(dbData.FirstOrDefault());

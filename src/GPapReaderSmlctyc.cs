@@ -58,7 +58,7 @@ namespace Telvovio.Pap.Client
         [GDataReader.Field]
         public GString TypCenyTxt
         {
-            get { return GString.Parse(Data.typ_ceny_txt, (ushort)50, true); }
+            get { return GString.Parse(Data.typ_ceny_txt, 50, true); }
         }
 
         [GDataReader.Field]
@@ -167,7 +167,7 @@ namespace Telvovio.Pap.Client
                 Clear();
                 return false;
             }
-            if (DataValid && ((object)typ_ceny).Equals(Data.typ_ceny))
+            if (DataValid && typ_ceny.Equals(Data.typ_ceny))
                 return true;
             var dbData = ReadDbDataFiltered(new GFilter<GPapInterface.FilterSmlctyc>(GPapInterface.FilterSmlctyc.TypCeny, typ_ceny));
             return SetValidData(dbData.FirstOrDefault());

@@ -57,25 +57,25 @@ namespace Telvovio.Pap.Client
         [GDataReader.Field(IsKey = true)]
         public GString IxpDen
         {
-            get { return GString.Parse(Data.ixp_den, (ushort)12, true); }
+            get { return GString.Parse(Data.ixp_den, 12, true); }
         }
 
         [GDataReader.Field]
         public GString Text1
         {
-            get { return GString.Parse(Data.text1, (ushort)128, true); }
+            get { return GString.Parse(Data.text1, 128, true); }
         }
 
         [GDataReader.Field]
         public GString Text2
         {
-            get { return GString.Parse(Data.text2, (ushort)128, true); }
+            get { return GString.Parse(Data.text2, 128, true); }
         }
 
         [GDataReader.Field]
         public GString Nazev
         {
-            get { return GString.Parse(Data.nazev, (ushort)50, true); }
+            get { return GString.Parse(Data.nazev, 50, true); }
         }
 
         [GDataReader.Field]
@@ -202,7 +202,7 @@ namespace Telvovio.Pap.Client
                 Clear();
                 return false;
             }
-            if (DataValid && ((object)ixp_den).Equals(Data.ixp_den))
+            if (DataValid && ixp_den.Equals(Data.ixp_den))
                 return true;
             var dbData = ReadDbDataFiltered(new GFilter<GPapInterface.FilterSmlsden>(GPapInterface.FilterSmlsden.IxpDen, ixp_den));
             return SetValidData(dbData.FirstOrDefault());

@@ -63,7 +63,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GInt16.Parse((object)Data.priz_uve, true);
+				return GInt16.Parse(Data.priz_uve, true);
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GString.Parse((object)Data.priz_uve_txt, 254, true);
+				return GString.Parse(Data.priz_uve_txt, 254, true);
 			}
 		}
 		#endregion
@@ -274,7 +274,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GInt16.Parse((object)Data.typ_doza, true);
+				return GInt16.Parse(Data.typ_doza, true);
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GString.Parse((object)Data.typ_doza_txt, 254, true);
+				return GString.Parse(Data.typ_doza_txt, 254, true);
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GString.Parse((object)Data.popis, 254, true);
+				return GString.Parse(Data.popis, 254, true);
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GString.Parse((object)Data.k_xml, 254, true);
+				return GString.Parse(Data.k_xml, 254, true);
 			}
 		}
 		#endregion
@@ -516,7 +516,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GInt16.Parse((object)Data.syst_ez, true);
+				return GInt16.Parse(Data.syst_ez, true);
 			}
 		}
 
@@ -525,7 +525,7 @@ namespace Telvovio.Pap.Client
 		{
 			get
 			{
-				return GString.Parse((object)Data.syst_ez_txt, 254, true);
+				return GString.Parse(Data.syst_ez_txt, 254, true);
 			}
 		}
 		#endregion
