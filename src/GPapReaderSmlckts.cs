@@ -18,7 +18,6 @@ namespace Telvovio.Pap.Client
     [GDataReader.Filter("ktg_sml")]
     public class GPapReaderSmlckts : GDataReader, GALClientGenerator482
     {
-        // COtevřít datovou vrstvu pro čtení
         private GPapInterface.IGPapSmlckts m_Reader;
         protected virtual GPapInterface.IGPapSmlckts Reader
         {
@@ -31,10 +30,8 @@ namespace Telvovio.Pap.Client
             set { m_Reader = value; }
         }
         
-        // CAktivní datový obsah
         public GPapInterface.GSmlcktsDto Data = new GPapInterface.GSmlcktsDto();
 
-        // CAktivní datový obsah a režim platnosti/neplatnosti
         private GBaseFilter<GInt16> m_FilterKtgSml = new GBaseFilter<GInt16>();
 
         public GPapReaderSmlckts(GUserProcess userProcess) : base(userProcess)
@@ -45,7 +42,6 @@ namespace Telvovio.Pap.Client
         {
             return Data;
         }
-        // CSlužebné property - Převody dat z Dto
         [GDataReader.Field(IsKey = true)]
         public GInt16 KtgSml
         {
@@ -57,26 +53,22 @@ namespace Telvovio.Pap.Client
         {
             get { return GString.Parse(Data.ktg_sml_txt, 50, true); }
         }
-        // CProveďestrukturovaný reset dat
         protected override void InternalClear()
         {
             Data = new GPapInterface.GSmlcktsDto();
         }
 
-        // CZásoby hodnot a filtry
         [GDataReader.Filter(FilterColumn = "ktg_sml")]
         public GBaseFilter<GInt16> FilterKtgSml
         {
             get { return m_FilterKtgSml; }
             set { m_FilterKtgSml = GAppLogicClient.CheckNullFilter(value); }
         }
-        // CVytvoření strukturovaného filtru
         protected virtual GFilter<GPapInterface.FilterSmlckts>[] GetFilters()
         {
             return new GFilter<GPapInterface.FilterSmlckts>[]{new GFilter<GPapInterface.FilterSmlckts,GInt16>(GPapInterface.FilterSmlckts.KtgSml,this.FilterKtgSml),};
         }
 
-        // CCesta pro ReadData z GAL
         public override IGAppLogicDataRequest CreateRequest()
         {
             return new GAppLogicDataRequest<GFilter<GPapInterface.FilterSmlckts>>{Filters=GetFilters()};
@@ -85,7 +77,6 @@ namespace Telvovio.Pap.Client
         {
             return GDtoConverter.ToDataTable(ReadDbDataFiltered(GetFilters()));
         }
-        // CPřímý ReadData
         public DataTable ReadData(params GFilter<GPapInterface.FilterSmlckts>[] filters)
         {
             return GDtoConverter.ToDataTable(ReadDbDataFiltered(GFilter<GPapInterface.FilterSmlckts>.JoinFilters(GetFilters(), filters)));
@@ -110,7 +101,6 @@ namespace Telvovio.Pap.Client
         {
             return new GAppLogicData<GPapInterface.GSmlcktsDto>(c, ReadDbDataFiltered(c.Filters));
         }
-        // CPřiřazení hodnot
         protected override void InternalSetData(DataRow row)
         {
             InternalSetData(GDtoConverter.ToDto<GPapInterface.GSmlcktsDto>(row));
@@ -130,7 +120,6 @@ namespace Telvovio.Pap.Client
         {
             this.Data = from.Data;
         }
-        // CPlatnost dat a navigace
         public bool SetValidData(GInt16 ktg_sml,GString ktg_sml_txt)
         {
             if ((ktg_sml == null) || ktg_sml.IsNull)
@@ -159,7 +148,6 @@ namespace Telvovio.Pap.Client
         {
             SetValidData(GInt16.Parse(keys[0]));
         }
-        // COverifyData
         public override object Verify(object o)
         {
             return Verify((GPapInterface.GSmlcktsDto)o);

@@ -20,7 +20,6 @@ namespace Telvovio.Pap.Client
     [GDataReader.Filter("typ_ceny_txt")]
     public class GPapReaderSmlctyc : GDataReader, GALClientGenerator482
     {
-        // COtevřít datovou vrstvu pro čtení
         private GPapInterface.IGSmlctyc m_Reader;
         protected virtual GPapInterface.IGSmlctyc Reader
         {
@@ -33,10 +32,8 @@ namespace Telvovio.Pap.Client
             set { m_Reader = value; }
         }
         
-        // CAktivní datový obsah
         public GPapInterface.GSmlctycDto Data = new GPapInterface.GSmlctycDto();
 
-        // CAktivní datový obsah a režim platnosti/neplatnosti
         private GBaseFilter<GInt16> m_FilterTypCeny = new GBaseFilter<GInt16>();
         private GBaseFilter<GString> m_FilterTypCenyTxt = new GBaseFilter<GString>();
 
@@ -48,7 +45,6 @@ namespace Telvovio.Pap.Client
         {
             return Data;
         }
-        // CSlužebné property - Převody dat z Dto
         [GDataReader.Field(IsKey = true)]
         public GInt16 TypCeny
         {
@@ -66,13 +62,11 @@ namespace Telvovio.Pap.Client
         {
             get { return GInt16.Parse(Data.k_v, true); }
         }
-        // CProveďestrukturovaný reset dat
         protected override void InternalClear()
         {
             Data = new GPapInterface.GSmlctycDto();
         }
 
-        // CZásoby hodnot a filtry
         [GDataReader.Filter(FilterColumn = "typ_ceny")]
         public GBaseFilter<GInt16> FilterTypCeny
         {
@@ -85,13 +79,11 @@ namespace Telvovio.Pap.Client
             get { return m_FilterTypCenyTxt; }
             set { m_FilterTypCenyTxt = GAppLogicClient.CheckNullFilter(value); }
         }
-        // CVytvoření strukturovaného filtru
         protected virtual GFilter<GPapInterface.FilterSmlctyc>[] GetFilters()
         {
             return new GFilter<GPapInterface.FilterSmlctyc>[]{new GFilter<GPapInterface.FilterSmlctyc,GInt16>(GPapInterface.FilterSmlctyc.TypCeny,this.FilterTypCeny),new GFilter<GPapInterface.FilterSmlctyc,GString>(GPapInterface.FilterSmlctyc.TypCenyTxt,this.FilterTypCenyTxt),};
         }
 
-        // CCesta pro ReadData z GAL
         public override IGAppLogicDataRequest CreateRequest()
         {
             return new GAppLogicDataRequest<GFilter<GPapInterface.FilterSmlctyc>>{Filters=GetFilters()};
@@ -100,7 +92,6 @@ namespace Telvovio.Pap.Client
         {
             return GDtoConverter.ToDataTable(ReadDbDataFiltered(GetFilters()));
         }
-        // CPřímý ReadData
         public DataTable ReadData(params GFilter<GPapInterface.FilterSmlctyc>[] filters)
         {
             return GDtoConverter.ToDataTable(ReadDbDataFiltered(GFilter<GPapInterface.FilterSmlctyc>.JoinFilters(GetFilters(), filters)));
@@ -125,7 +116,6 @@ namespace Telvovio.Pap.Client
         {
             return new GAppLogicData<GPapInterface.GSmlctycDto>(c, ReadDbDataFiltered(c.Filters));
         }
-        // CPřiřazení hodnot
         protected override void InternalSetData(DataRow row)
         {
             InternalSetData(GDtoConverter.ToDto<GPapInterface.GSmlctycDto>(row));
@@ -146,7 +136,6 @@ namespace Telvovio.Pap.Client
         {
             this.Data = from.Data;
         }
-        // CPlatnost dat a navigace
         public bool SetValidData(GInt16 typ_ceny,GString typ_ceny_txt,GInt16 k_v)
         {
             if ((typ_ceny == null) || typ_ceny.IsNull)
@@ -176,7 +165,6 @@ namespace Telvovio.Pap.Client
         {
             SetValidData(GInt16.Parse(keys[0]));
         }
-        // COverifyData
         public override object Verify(object o)
         {
             return Verify((GPapInterface.GSmlctycDto)o);

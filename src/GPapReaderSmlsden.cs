@@ -24,7 +24,6 @@ namespace Telvovio.Pap.Client
     [GDataReader.Filter("rok")]
     public class GPapReaderSmlsden : GDataReader, GALClientGenerator482
     {
-        // COtevřít datovou vrstvu pro čtení
         private GPapInterface.IGPapVybSmlsden m_Reader;
         protected virtual GPapInterface.IGPapVybSmlsden Reader
         {
@@ -37,10 +36,8 @@ namespace Telvovio.Pap.Client
             set { m_Reader = value; }
         }
         
-        // CAktivní datový obsah
         public GPapInterface.GSmlsdenDto Data = new GPapInterface.GSmlsdenDto();
 
-        // CAktivní datový obsah a režim platnosti/neplatnosti
         private GBaseFilter<GString> m_FilterIxpDen = new GBaseFilter<GString>();
         private GBaseFilter<GString> m_FilterNazev = new GBaseFilter<GString>();
         private GBaseFilter<GInt16> m_FilterRok = new GBaseFilter<GInt16>();
@@ -53,7 +50,6 @@ namespace Telvovio.Pap.Client
         {
             return Data;
         }
-        // CSlužebné property - Převody dat z Dto
         [GDataReader.Field(IsKey = true)]
         public GString IxpDen
         {
@@ -89,13 +85,11 @@ namespace Telvovio.Pap.Client
         {
             get { return GInt32.Parse(Data.subrada, true); }
         }
-        // CProveďestrukturovaný reset dat
         protected override void InternalClear()
         {
             Data = new GPapInterface.GSmlsdenDto();
         }
 
-        // CZásoby hodnot a filtry
         [GDataReader.Filter(FilterColumn = "ixp_den")]
         public GBaseFilter<GString> FilterIxpDen
         {
@@ -114,13 +108,11 @@ namespace Telvovio.Pap.Client
             get { return m_FilterRok; }
             set { m_FilterRok = GAppLogicClient.CheckNullFilter(value); }
         }
-        // CVytvoření strukturovaného filtru
         protected virtual GFilter<GPapInterface.FilterSmlsden>[] GetFilters()
         {
             return new GFilter<GPapInterface.FilterSmlsden>[]{new GFilter<GPapInterface.FilterSmlsden,GString>(GPapInterface.FilterSmlsden.IxpDen,this.FilterIxpDen),new GFilter<GPapInterface.FilterSmlsden,GString>(GPapInterface.FilterSmlsden.Nazev,this.FilterNazev),new GFilter<GPapInterface.FilterSmlsden,GInt16>(GPapInterface.FilterSmlsden.Rok,this.FilterRok),};
         }
 
-        // CCesta pro ReadData z GAL
         public override IGAppLogicDataRequest CreateRequest()
         {
             return new GAppLogicDataRequest<GFilter<GPapInterface.FilterSmlsden>>{Filters=GetFilters()};
@@ -129,7 +121,6 @@ namespace Telvovio.Pap.Client
         {
             return GDtoConverter.ToDataTable(ReadDbDataFiltered(GetFilters()));
         }
-        // CPřímý ReadData
         public DataTable ReadData(params GFilter<GPapInterface.FilterSmlsden>[] filters)
         {
             return GDtoConverter.ToDataTable(ReadDbDataFiltered(GFilter<GPapInterface.FilterSmlsden>.JoinFilters(GetFilters(), filters)));
@@ -154,7 +145,6 @@ namespace Telvovio.Pap.Client
         {
             return new GAppLogicData<GPapInterface.GSmlsdenDto>(c, ReadDbDataFiltered(c.Filters));
         }
-        // CPřiřazení hodnot
         protected override void InternalSetData(DataRow row)
         {
             InternalSetData(GDtoConverter.ToDto<GPapInterface.GSmlsdenDto>(row));
@@ -178,7 +168,6 @@ namespace Telvovio.Pap.Client
         {
             this.Data = from.Data;
         }
-        // CPlatnost dat a navigace
         public bool SetValidData(GString ixp_den,GString text1,GString text2,GString nazev,GInt16 rok,GInt32 subrada)
         {
             if ((ixp_den == null) || ixp_den.IsNull)
@@ -211,7 +200,6 @@ namespace Telvovio.Pap.Client
         {
             SetValidData(GString.Parse(keys[0]));
         }
-        // COverifyData
         public override object Verify(object o)
         {
             return Verify((GPapInterface.GSmlsdenDto)o);

@@ -11,8 +11,8 @@ namespace Telvovio.Pap.Client
 
     using Telvovio.Pap.Interface;
     
-    /// #### <summary>Datový čtenář nad číselníkem druhy soutěží</summary>
-    /// #### <remarks>GENERATED CODE - Zmeny v tomto souboru se zahodi</remarks>
+    /// <summary>Datový čtenář nad číselníkem druhy soutěží</summary>
+    /// <remarks>GENERATED CODE - Zmeny v tomto souboru se zahodi</remarks>
     [System.CodeDom.Compiler.GeneratedCode("GALClientGenerator482", "482.67.0.0")]
     [GDataReader.DataSourceAttribute(typeof(Telvovio.Pap.Interface.IGPapVybSslstyp), typeof(GSslstypDto), typeof(FilterSslstyp))]
     [GDataReader.FieldAttribute("ixs_typ", IsKey = true)]

@@ -11,8 +11,8 @@ namespace Telvovio.Pap.Client
 
     using Telvovio.Pap.Interface;
     
-    /// #### <summary>Datový čtenář nad číselníkem vlastní funkce</summary>
-    /// #### <remarks>GENERATED CODE - Zmeny v tomto souboru se zahodi</remarks>
+    /// <summary>Datový čtenář nad číselníkem vlastní funkce</summary>
+    /// <remarks>GENERATED CODE - Zmeny v tomto souboru se zahodi</remarks>
     [System.CodeDom.Compiler.GeneratedCode("GALClientGenerator482", "482.64.0.0")]
     [GDataReader.DataSourceAttribute(typeof(Telvovio.Pap.Interface.IGPapVybVlastnik), typeof(GGinsfunDto), typeof(FilterVlastnik))]
     [GDataReader.FieldAttribute("ixs_fun", IsKey = true)]
