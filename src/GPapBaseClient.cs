@@ -158,14 +158,12 @@ namespace Telvovio.Pap.Client
 
     public string NactiParam(string jmeno)
     {
-      GPapParams m_params = new GPapParams(this.Configuration, (string)this.Globals.Agenda, (string)this.Globals.ZkratkaAgenda, this.Globals.AllFalse);
-      return m_params.VratParam(jmeno);
+      return new GPapParams(this.Configuration, (string)this.Globals.Agenda, (string)this.Globals.ZkratkaAgenda, this.Globals.AllFalse).VratParam(jmeno);
     }
 
     public System.Collections.Generic.Dictionary<string, string> NactiParams(string[] jmena)
     {
-      GPapParams m_params = new GPapParams(this.Configuration, (string)this.Globals.Agenda, (string)this.Globals.ZkratkaAgenda, this.Globals.AllFalse);
-      return m_params.VratParams(jmena);
+      return new GPapParams(this.Configuration, (string)this.Globals.Agenda, (string)this.Globals.ZkratkaAgenda, this.Globals.AllFalse).VratParams(jmena);
     }
 
     public GPapGlobalsBase Globals
