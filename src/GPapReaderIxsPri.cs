@@ -57,7 +57,7 @@ namespace Telvovio.Pap.Client
         {
             get
             {
-                return GString.Parse(Data.ixs_pri, 65535, true);
+                return GString.Parse(Data.ixs_pri, ushort.MaxValue, true);
             }
         }
         /// <summary>Nazev data field</summary>
@@ -66,7 +66,7 @@ namespace Telvovio.Pap.Client
         {
             get
             {
-                return GString.Parse(Data.nazev, 65535, true);
+                return GString.Parse(Data.nazev, ushort.MaxValue, true);
             }
         }
         /// <summary>Ac data field</summary>
@@ -75,7 +75,7 @@ namespace Telvovio.Pap.Client
         {
             get
             {
-                return GString.Parse(Data.ac, 65535, true);
+                return GString.Parse(Data.ac, ushort.MaxValue, true);
             }
         }
         /// <summary>AcAg data field</summary>
@@ -84,7 +84,7 @@ namespace Telvovio.Pap.Client
         {
             get
             {
-                return GString.Parse(Data.ac_ag, 65535, true);
+                return GString.Parse(Data.ac_ag, ushort.MaxValue, true);
             }
         }
         /// <summary>Rok data field</summary>

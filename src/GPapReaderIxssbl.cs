@@ -135,7 +135,7 @@ namespace Telvovio.Pap.Client
         public GString NazevRfAkt { get { return GString.Parse(Data.nazev_rf_akt, 50, true); } }
 
         [Field]
-        public GString KtgSmlTxt { get { return GString.Parse(Data.ktg_sml_txt, 65535, true); } }
+        public GString KtgSmlTxt { get { return GString.Parse(Data.ktg_sml_txt, ushort.MaxValue, true); } }
 
         [Field]
         public GString NazevSsl { get { return GString.Parse(Data.nazev_ssl, 50, true); } }

@@ -63,7 +63,7 @@ namespace Telvovio.Pap.Client
         {
             get
             {
-                return GString.Parse(Data.typ_kurz_txt, 65535, true);
+                return GString.Parse(Data.typ_kurz_txt, ushort.MaxValue, true);
             }
         }
         # endregion
