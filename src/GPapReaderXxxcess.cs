@@ -73,7 +73,7 @@ namespace Telvovio.Pap.Client
         }
         # endregion
         
-        /// <summary>Клиетнская очистка DTO поискового объекта</summary>
+        /// <summary>Client-side clearing of the search object's DTO</summary>
         protected override void InternalClear()
         {
             Data = new GXxxcessDto();

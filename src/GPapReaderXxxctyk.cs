@@ -68,7 +68,7 @@ namespace Telvovio.Pap.Client
         }
         # endregion
         
-        /// <summary>Клиетнская очистка DTO поискового объекта</summary>
+        /// <summary>Client-side clearing of the search object's DTO</summary>
         protected override void InternalClear()
         {
             Data = new GXxxctykDto();
