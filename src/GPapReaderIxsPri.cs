@@ -219,8 +219,7 @@ namespace Telvovio.Pap.Client
             }
             if( DataValid && ixs_pri.Equals(Data.ixs_pri))
                 return true;
-            GPapReaderIxsPri R = this;
-            var datalist = R.ReadDbDataFiltered(new GFilter<FilVyberPripad>(FilVyberPripad.Ixs_pri,ixs_pri));
+            var datalist = ReadDbDataFiltered(new GFilter<FilVyberPripad>(FilVyberPripad.Ixs_pri,ixs_pri));
             return SetValidData(datalist.FirstOrDefault());
         }
         /// <summary>Preloads data with string typed key values </summary>

@@ -239,8 +239,7 @@ namespace Telvovio.Pap.Client
             }
             if( DataValid && s_ess.Equals(Data.s_ess))
                 return true;
-            GPapReaderXxxcess R = this;
-            var datalist = R.ReadDbDataFiltered(new GFilter<FilterXxxcess>(FilterXxxcess.S_ess,s_ess));
+            var datalist = ReadDbDataFiltered(new GFilter<FilterXxxcess>(FilterXxxcess.S_ess,s_ess));
             return SetValidData(datalist.FirstOrDefault());
         }
         /// <summary>Preloads data with string typed key values </summary>

@@ -183,8 +183,7 @@ namespace Telvovio.Pap.Client
             }
             if( DataValid && typ_kurz.Equals(Data.typ_kurz))
                 return true;
-            GPapReaderXxxctyk R = this;
-            var datalist = R.ReadDbDataFiltered(new GFilter<FilterXxxctyk>(FilterXxxctyk.Typ_kurz,typ_kurz));
+            var datalist = ReadDbDataFiltered(new GFilter<FilterXxxctyk>(FilterXxxctyk.Typ_kurz,typ_kurz));
             return SetValidData(datalist.FirstOrDefault());
         }
         /// <summary>Preloads data with string typed key values </summary>
