@@ -191,7 +191,7 @@ namespace Telvovio.Pap.Client
         /// <summary>Copy data from another reader</summary>
         public void CopyFrom(GPapReaderIxsPri from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
         /// <summary>Preloads data with a specified key value </summary>
         public bool SetValidData(GString ixs_pri, GString nazev, GString ac, GString ac_ag, GInt16 rok)

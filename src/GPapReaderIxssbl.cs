@@ -333,7 +333,7 @@ namespace Telvovio.Pap.Client
 
         public void CopyFrom(GPapReaderIxssbl from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
 
         public bool SetValidData(GString ixs_sbl, GString nazev, GString zkratka, GString poznamka, GString ixp_den, GString ixs_fun_akt, GDate dat_uzavreni, GDate dat_platnost, GDate dat_ucinnost, GInt16 ktg_sml, GString ixs_typ, GString popis, GString ixs_fun_ref, GString ixs_fun_vyriz, GString ixs_orj, GInt16 typ_ceny, GString nazev_den, GString id_knih, GString naz_knih, GString nazev_rf_akt, GString ktg_sml_txt, GString nazev_ssl, GString nazev_rf_ref, GString nazev_rf_vyriz, GString nazev_orj, GString typ_ceny_txt)

@@ -189,7 +189,7 @@ namespace Telvovio.Pap.Client
 
       public void CopyFrom(GPapReaderMzacros from)
       {
-         Data = from.Data;
+         InternalSetData(from.Data);
       }
 
       // CUSTOM_CODE_START

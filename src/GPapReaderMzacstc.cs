@@ -137,7 +137,7 @@ namespace Telvovio.Pap.Client
 
     public void CopyFrom(GPapReaderMzacstc from)
     {
-      this.Data = from.Data;
+      this.InternalSetData(from.Data);
     }
 
     public bool SetValidData(

@@ -143,7 +143,7 @@ namespace Telvovio.Pap.Client
 
 		public void CopyFrom(GPapReaderMzactpo from)
 		{
-			Data = from.Data;
+			InternalSetData(from.Data);
 		}
 
 		public bool SetValidData(GInt16 typ_poza, GString typ_poza_txt, GString k_xml)

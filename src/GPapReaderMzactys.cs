@@ -151,7 +151,7 @@ namespace Telvovio.Pap.Client
 
 		public void CopyFrom(GPapReaderMzactys from)
 		{
-			Data = from.Data;
+			InternalSetData(from.Data);
 		}
 
 		public bool SetValidData(GInt16 typ_sml, GString typ_sml_txt, GString popis, GString k_xml)

@@ -147,7 +147,7 @@ namespace Telvovio.Pap.Client
 
     public void CopyFrom(GPapReaderMzacztz from)
     {
-      this.Data = from.Data;
+      this.InternalSetData(from.Data);
     }
 
     public bool SetValidData(

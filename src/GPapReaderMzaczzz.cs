@@ -152,7 +152,7 @@ namespace Telvovio.Pap.Client
 
     public void CopyFrom(GPapReaderMzaczzz from)
     {
-      this.Data = from.Data;
+      this.InternalSetData(from.Data);
     }
 
     public bool SetValidData(

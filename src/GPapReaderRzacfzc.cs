@@ -174,7 +174,7 @@ namespace Telvovio.Pap.Client
 
       public void CopyFrom(GPapReaderRzacfzc from)
       {
-         Data = from.Data;
+         InternalSetData(from.Data);
       }
 
 

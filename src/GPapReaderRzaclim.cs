@@ -216,7 +216,7 @@ namespace Telvovio.Pap.Client
 
       public void CopyFrom(GPapReaderRzaclim from)
       {
-         Data = from.Data;
+         InternalSetData(from.Data);
       }
 
 

@@ -149,7 +149,7 @@ namespace Telvovio.Pap.Client
 
 		public void CopyFrom(GPapReaderRzactza from)
 		{
-			Data = from.Data;
+			InternalSetData(from.Data);
 		}
 		
 		public bool SetValidData(GInt16 pap_tza,

@@ -270,7 +270,7 @@ namespace Telvovio.Pap.Client
 		///</summary>
 		public void CopyFrom(GPapReaderRzasleg from)
 		{
-			Data = from.Data;
+			InternalSetData(from.Data);
 		}
 		///<summary>
 		///Sets all attributes and marks data as <c>data valid</c>. 

@@ -118,7 +118,7 @@ namespace Telvovio.Pap.Client
         }
         public void CopyFrom(GPapReaderSmlckts from)
         {
-            this.Data = from.Data;
+            this.InternalSetData(from.Data);
         }
         public bool SetValidData(GInt16 ktg_sml,GString ktg_sml_txt)
         {

@@ -134,7 +134,7 @@ namespace Telvovio.Pap.Client
         }
         public void CopyFrom(GPapReaderSmlctyc from)
         {
-            this.Data = from.Data;
+            this.InternalSetData(from.Data);
         }
         public bool SetValidData(GInt16 typ_ceny,GString typ_ceny_txt,GInt16 k_v)
         {

@@ -166,7 +166,7 @@ namespace Telvovio.Pap.Client
         }
         public void CopyFrom(GPapReaderSmlsden from)
         {
-            this.Data = from.Data;
+            this.InternalSetData(from.Data);
         }
         public bool SetValidData(GString ixp_den,GString text1,GString text2,GString nazev,GInt16 rok,GInt32 subrada)
         {

@@ -265,7 +265,7 @@ namespace Telvovio.Pap.Client
 
         public void CopyFrom(GPapReaderSslstyp from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
 
         /// <summary>

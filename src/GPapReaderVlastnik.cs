@@ -260,7 +260,7 @@ namespace Telvovio.Pap.Client
 
         public void CopyFrom(GPapReaderVlastnik from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace Telvovio.Pap.Client
 		protected virtual void InternalSetData(GPapWsHistDto dto)
 		{ Data.dat_zmena = dto.dat_zmena; Data.nazev_rf = dto.nazev_rf.Trimmed; Data.ixs_zmp = dto.ixs_zmp.Trimmed; }
 
-		public void CopyFrom(GPapReaderWsHist from) { Data = from.Data; }
+		public void CopyFrom(GPapReaderWsHist from) { InternalSetData(from.Data); }
 
 		public bool SetValidData(GDateTime dat_zmena, GString nazev_rf, GString ixs_zmp)
 		{

@@ -193,7 +193,7 @@ namespace Telvovio.Pap.Client
    	/// </summary>
    	public void CopyFrom(GPapReaderXxxcdri from)
    	{
-   		Data = from.Data;
+   		InternalSetData(from.Data);
    	}
    	
    

@@ -211,7 +211,7 @@ namespace Telvovio.Pap.Client
    	/// </summary>
    	public void CopyFrom(GPapReaderXxxcduz from)
    	{
-   		Data = from.Data;
+   		InternalSetData(from.Data);
    	}
    	
    

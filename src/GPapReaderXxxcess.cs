@@ -214,7 +214,7 @@ namespace Telvovio.Pap.Client
         /// <summary>Copy data from another reader</summary>
         public void CopyFrom(GPapReaderXxxcess from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
         /// <summary>Preloads data with a specified key value </summary>
         public bool SetValidData(GInt16 s_ess, GString s_ess_txt)

@@ -180,7 +180,7 @@ namespace Telvovio.Pap.Client
    	/// </summary>
    	public void CopyFrom(GPapReaderXxxctfi from)
    	{
-   		Data = from.Data;
+   		InternalSetData(from.Data);
    	}
    	
    

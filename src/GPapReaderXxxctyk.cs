@@ -158,7 +158,7 @@ namespace Telvovio.Pap.Client
         /// <summary>Copy data from another reader</summary>
         public void CopyFrom(GPapReaderXxxctyk from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
         /// <summary>Preloads data with a specified key value </summary>
         public bool SetValidData(GInt16 typ_kurz, GString typ_kurz_txt)

@@ -171,7 +171,7 @@ namespace Telvovio.Pap.Client
 
 		public void CopyFrom(GPapReaderMzacuve from)
 		{
-			this.Data = from.Data;
+			this.InternalSetData(from.Data);
 		}
 
 		#region Data validation + SetValid
@@ -413,7 +413,7 @@ namespace Telvovio.Pap.Client
 
 		public void CopyFrom(GPapReaderMzactyd from)
 		{
-			this.Data = from.Data;
+			this.InternalSetData(from.Data);
 		}
 
 		#region Data validation + SetValid
@@ -624,7 +624,7 @@ namespace Telvovio.Pap.Client
 
 		public void CopyFrom(GPapReaderMzacsys from)
 		{
-			this.Data = from.Data;
+			this.InternalSetData(from.Data);
 		}
 
 		#region Data validation + SetValid

@@ -108,7 +108,7 @@ namespace Telvovio.Pap.Client {
       }
 
       public void CopyFrom(GPapReaderMzaczdv from) {
-        Data = from.Data;
+        InternalSetData(from.Data);
       }
 
       public bool SetValidData(GInt16 duv_vyra, GString duv_vyra_txt, GString k_xml) {
@@ -263,7 +263,7 @@ namespace Telvovio.Pap.Client {
       }
 
       public void CopyFrom(GPapReaderMzacstz from) {
-        Data = from.Data;
+        InternalSetData(from.Data);
       }
 
       public bool SetValidData(GInt16 stav_zak, GString stav_zak_txt, GString popis, GString k_xml) {
@@ -419,7 +419,7 @@ namespace Telvovio.Pap.Client {
       }
 
       public void CopyFrom(GPapReaderMzacsou from) {
-        Data = from.Data;
+        InternalSetData(from.Data);
       }
 
       public bool SetValidData(GInt16 druh_zad_riz, GString druh_zad_riz_txt, GString popis, GString k_xml) {

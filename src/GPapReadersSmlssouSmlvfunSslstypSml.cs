@@ -150,7 +150,7 @@ namespace Telvovio.Pap.Client
 
         public void CopyFrom(GPapReaderSmlssou from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
 
         public bool SetValidData(GString soutez, GString soutez_txt, GInt16 nadtypsou)
@@ -369,7 +369,7 @@ namespace Telvovio.Pap.Client
 
         public void CopyFrom(GPapReaderSmlvfun from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
 
         public bool SetValidData(GString ixs_fun, GString nazev_rf, GString nazev_ref, GString nazev, GString ixs_orj)
@@ -525,7 +525,7 @@ namespace Telvovio.Pap.Client
 
         public void CopyFrom(GPapReaderSslstypSml from)
         {
-            Data = from.Data;
+            InternalSetData(from.Data);
         }
 
         public bool SetValidData(GString ixs_typ, GString nazev)

@@ -168,7 +168,7 @@ namespace Telvovio.Pap.Client
     /// <param name="from">Data from.</param>
     public void CopyFrom(GPapReaderXxxcner from)
     {
-      Data = from.Data;
+      InternalSetData(from.Data);
     }
 
     #region Telvovio valid data interface
@@ -391,7 +391,7 @@ namespace Telvovio.Pap.Client
     /// <param name="from">Data from.</param>
     public void CopyFrom(GPapReaderXxxcpri from)
     {
-      Data = from.Data;
+      InternalSetData(from.Data);
     }
 
     #region Telvovio valid data interface
@@ -614,7 +614,7 @@ namespace Telvovio.Pap.Client
     /// <param name="from">Data from.</param>
     public void CopyFrom(GPapReaderXxxcrez from)
     {
-      Data = from.Data;
+      InternalSetData(from.Data);
     }
 
     #region Telvovio valid data interface

@@ -250,7 +250,7 @@ namespace Telvovio.Pap.Client
 		}
 		public void CopyFrom(GReaderPapXxxvprc from)
 		{
-			Data = from.Data;
+			InternalSetData(from.Data);
 		}
 		public bool SetValidData(
 			GString cislo,

@@ -60,6 +60,11 @@ namespace Telvovio.Pap.Tests
                 Assert.Equal(field.GetValue(rows[1]), field.GetValue(reader.GetDto()));
             }
 
+            dynamic copy = Activator.CreateInstance(readerType, m_up);
+            copy.CopyFrom((dynamic)reader);
+            copy.SetValidDataFromKeys(new[] { KeyText(rows[0], key) });
+            Assert.Equal(Value(rows[1], key), Value((IGDto)reader.GetDto(), key));
+
             IGDto verified = (IGDto)reader.Verify(rows[0]);
             Assert.Same(reader.GetDto(), verified);
             Assert.Equal(Value(rows[0], key), Value(verified, key));
